@@ -64,7 +64,7 @@ namespace Affiliate_Link
             // Opens the project page on every close, but only when some network interface is up.
             if (NetworkInterface.GetIsNetworkAvailable())
             {
-                Process.Start(Properties.Resources.str_Basic_URL_ZenneLio_Jp);
+                Open_Target(Properties.Resources.str_Basic_URL_ZenneLio_Jp);
             }
         }
 
@@ -403,7 +403,7 @@ namespace Affiliate_Link
                 str_Get_URL = "https:" + str_Get_URL.Substring(0, int_Replay);
                 // Opens the extracted address in the default browser before it is shown and
                 // copied.
-                Process.Start(str_Get_URL);
+                Open_Target(str_Get_URL);
 
                 MessageBox.Show(
                     "　リンク用アドレスを抽出しました。下記のhttpから始まるURLがクリップボードにコピーされていますので、そのままペースト（貼り付け）できます。\r\n" +
@@ -755,26 +755,39 @@ namespace Affiliate_Link
         }
 
         /// <summary>
-        /// On this framework Process.Start with a URL opens it with the default handler.
+        /// Opens a URL or a folder with the default handler. Mono cannot shell-execute either, so
+        /// on Unix the target is handed to xdg-open.
         /// </summary>
+        private void Open_Target(string str_Target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + str_Target + "\"");
+            }
+            else
+            {
+                Process.Start(str_Target);
+            }
+        }
+
         private void button1_Click(object sender, EventArgs e)
         {
-            Process.Start(txt_01_URL.Text);
+            Open_Target(txt_01_URL.Text);
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
-            Process.Start(txt_02_URL.Text);
+            Open_Target(txt_02_URL.Text);
         }
 
         private void button3_Click(object sender, EventArgs e)
         {
-            Process.Start(txt_03_URL.Text);
+            Open_Target(txt_03_URL.Text);
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
-            Process.Start(txt_04_URL.Text);
+            Open_Target(txt_04_URL.Text);
         }
 
         private void txt_Title_Image_URL_Leave(object sender, EventArgs e)
@@ -965,7 +978,7 @@ namespace Affiliate_Link
             "ZenneLio Project");
 
             //フォルダ内表示
-            Process.Start(Path.GetDirectoryName(str_TempFile_Path));
+            Open_Target(Path.GetDirectoryName(str_TempFile_Path));
         }
 
         private void btn_Setting_Click(object sender, EventArgs e)
@@ -1053,7 +1066,7 @@ namespace Affiliate_Link
 
         private void btn_Website_Click(object sender, EventArgs e)
         {
-            Process.Start("https://www.zennelio.example");
+            Open_Target("https://www.zennelio.example");
         }
 
         private void btn_Edit_Click(object sender, EventArgs e)
