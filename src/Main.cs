@@ -121,8 +121,8 @@ namespace Affiliate_Link
             rdb_04_02.Text = txt_Set_02_Label.Text;
             rdb_04_03.Text = txt_Set_03_Label.Text;
             rdb_04_04.Text = txt_Set_04_Label.Text;
-            // No radio is checked for button 4, so its label and colors keep whatever they held.
             rdb_04_05.Text = txt_Set_05_Label.Text;
+            rdb_04_04.Checked = true;
 
 
 
@@ -178,7 +178,6 @@ namespace Affiliate_Link
             // Tips
             toolTip1.SetToolTip(this.lbl_Title_Note, str_Tips);
             toolTip1.SetToolTip(this.txt_Title_Note, str_Tips);
-            toolTip1.SetToolTip(this.lbl_Title_Title, str_Tips);
             toolTip1.SetToolTip(this.txt_Preview_Note, str_Tips);
 
 
@@ -1216,6 +1215,7 @@ namespace Affiliate_Link
                             {
                                 sr1.WriteLine("<a href=\"" + txt_01_URL.Text + "\" target=\"_blank\" rel=\"noopener\">");
                                 sr1.WriteLine("<img src=\"" + txt_Title_Image_URL.Text + "\" alt=\"ZenneLio\" title=\"ZenneLio\" width=\"120\" height=\"120\">");
+                                sr1.WriteLine("</a>");
                             }
                         }
                         sr1.WriteLine("</td>");
