@@ -1457,13 +1457,15 @@ namespace Affiliate_Link
                                     str_Excerpt_URL += str_Check_1;
                                 }
                             }
+                            // Marks the extracted address as a bare image URL, so the output wraps
+                            // it in an img tag instead of copying it verbatim. It is checked before
+                            // the box is filled, so only the box's Leave loads the picture: under
+                            // Mono a second load while one is running fails.
+                            rdb_Title_Image.Checked = true;
                             txt_Title_Image_URL.Text = str_Excerpt_URL;
                             txt_Title_Image_URL.Focus();
 
                             int_Round = int_Code_Round;
-                            // Marks the extracted address as a bare image URL, so the output wraps
-                            // it in an img tag instead of copying it verbatim.
-                            rdb_Title_Image.Checked = true;
 
                             Console.WriteLine("Image\t" + int_Round);
                         }
