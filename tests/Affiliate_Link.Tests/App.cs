@@ -110,6 +110,8 @@ namespace Affiliate_Link.Tests
             return Messages.Last();
         }
 
+        public static int Count(string text, string part) => text.Split(new[] { part }, 0).Length - 1;
+
         static string[] OpenLogLines() => File.Exists(OpenLog) ? File.ReadAllLines(OpenLog) : new string[0];
 
         /// <summary>What the program handed to xdg-open since it started or since the last call.</summary>

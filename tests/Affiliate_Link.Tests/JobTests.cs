@@ -171,7 +171,7 @@ namespace Affiliate_Link.Tests
                 Assert.Contains("<td rowspan=\"3\" width=\"35%\" align=\"center\">\n<a href=\"https://shop.example/1\"><img src=\"p.jpg\"></a>\n</td>", html);
                 Assert.Contains("style=\"color:#ffffff; background-color:#bf0000;", html);
                 Assert.Contains("window.open('https://shop.example/2','_blank')\">\nRakuten\n</button>", html);
-                Assert.Equal(2, html.Split(new[] { "<button" }, 0).Length - 1);
+                Assert.Equal(2, App.Count(html, "<button"));
                 Assert.Contains("クリップボード", app.Messages.Single());
             }
         }

@@ -9,8 +9,6 @@ namespace Affiliate_Link.Tests
     /// <summary>The rules, branches and error paths that the jobs rest on.</summary>
     public class RuleTests
     {
-        static int Count(string text, string part) => text.Split(new[] { part }, 0).Length - 1;
-
         [Fact]
         public void Output_ImageCellSpansOnePlusTheFilledUrlsAndEmptySlotsLeaveNoRow()
         {
@@ -20,7 +18,7 @@ namespace Affiliate_Link.Tests
                 app.Enter("txt_03_URL", "https://shop.example/3");
                 string html = app.Output("btn_Edit");
                 Assert.Contains("<td rowspan=\"3\"", html);
-                Assert.Equal(2, Count(html, "<button"));
+                Assert.Equal(2, App.Count(html, "<button"));
                 Assert.Contains("window.open('https://shop.example/3','_blank')\">\nYahoo!\n</button>", html);
 
                 app.Enter("txt_02_URL", "https://shop.example/2");
