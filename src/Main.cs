@@ -858,11 +858,17 @@ namespace Affiliate_Link
         private void txt_01_Color_TextChanged(object sender, EventArgs e)
         {
             // Colors are applied only at exactly 7 characters, "#" plus six digits such as
-            // "#e47911", so a partly typed value leaves the previous colors.
+            // "#e47911", so a partly typed value, or one that is no color, leaves the previous colors.
             if (txt_01_Color.TextLength == 7)
             {
-                txt_01_Label.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
-                button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+                try
+                {
+                    txt_01_Label.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+                    button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
@@ -870,8 +876,14 @@ namespace Affiliate_Link
         {
             if (txt_02_Color.TextLength == 7)
             {
-                txt_02_Label.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
-                button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+                try
+                {
+                    txt_02_Label.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+                    button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
@@ -879,8 +891,14 @@ namespace Affiliate_Link
         {
             if (txt_03_Color.TextLength == 7)
             {
-                txt_03_Label.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
-                button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+                try
+                {
+                    txt_03_Label.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+                    button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
@@ -888,8 +906,14 @@ namespace Affiliate_Link
         {
             if (txt_04_Color.TextLength == 7)
             {
-                txt_04_Label.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
-                button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+                try
+                {
+                    txt_04_Label.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+                    button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
@@ -898,8 +922,14 @@ namespace Affiliate_Link
             // Same 7-character rule as the background color, applied to the text color.
             if (txt_01_Font_Color.TextLength == 7)
             {
-                txt_01_Label.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Font_Color.Text);
-                button1.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Font_Color.Text);
+                try
+                {
+                    txt_01_Label.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Font_Color.Text);
+                    button1.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Font_Color.Text);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
@@ -907,8 +937,14 @@ namespace Affiliate_Link
         {
             if (txt_02_Font_Color.TextLength == 7)
             {
-                txt_02_Label.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Font_Color.Text);
-                button2.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Font_Color.Text);
+                try
+                {
+                    txt_02_Label.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Font_Color.Text);
+                    button2.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Font_Color.Text);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
@@ -916,8 +952,14 @@ namespace Affiliate_Link
         {
             if (txt_03_Font_Color.TextLength == 7)
             {
-                txt_03_Label.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Font_Color.Text);
-                button3.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Font_Color.Text);
+                try
+                {
+                    txt_03_Label.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Font_Color.Text);
+                    button3.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Font_Color.Text);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
@@ -925,8 +967,14 @@ namespace Affiliate_Link
         {
             if (txt_04_Font_Color.TextLength == 7)
             {
-                txt_04_Label.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Font_Color.Text);
-                button4.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Font_Color.Text);
+                try
+                {
+                    txt_04_Label.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Font_Color.Text);
+                    button4.ForeColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Font_Color.Text);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

@@ -70,7 +70,7 @@ namespace Affiliate_Link.Tests
         }
 
         [Fact]
-        public void Colours_OnlyASevenCharacterCodeRecolours()
+        public void Colours_OnlyAValidSevenCharacterCodeRecolours()
         {
             using (var app = new App())
             {
@@ -78,6 +78,8 @@ namespace Affiliate_Link.Tests
                 app["txt_04_Color"] = "#abc";
                 app["txt_04_Font_Color"] = "#654321";
                 app["txt_04_Font_Color"] = "#fff";
+                app["txt_04_Color"] = "#12345g";
+                app["txt_04_Font_Color"] = "#65432x";
                 Assert.Equal(ColorTranslator.FromHtml("#123456"), app.Get<Button>("button4").BackColor);
                 Assert.Equal(ColorTranslator.FromHtml("#123456"), app.Get<TextBox>("txt_04_Label").BackColor);
                 Assert.Equal(ColorTranslator.FromHtml("#654321"), app.Get<Button>("button4").ForeColor);
