@@ -130,6 +130,8 @@ namespace Affiliate_Link
             // ツールチップの設定
 
             // ToolTipコンポーネントの作成
+            // Reset and sampling run StartUp again, so the previous one is released first.
+            toolTip1?.Dispose();
             toolTip1 = new System.Windows.Forms.ToolTip();
 
             // 表示までの時間。InitialDelayプロパティの初期値は500ミリ秒。
