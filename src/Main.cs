@@ -991,35 +991,48 @@ namespace Affiliate_Link
             // The write order is the file format: 19 lines, read back in the same order by
             // Load_Settings. Adding or moving a field means changing both methods. The file is
             // overwritten, not appended.
-            StreamWriter sr1 = new StreamWriter(str_TempFile_Path, false, Encoding.UTF8);
-            sr1.WriteLine(txt_Set_Title_Font_Size.Text);
-            sr1.WriteLine(txt_Set_Button_Font_Size.Text);
-            sr1.WriteLine(txt_Set_Table_Width_Left.Text);
-            sr1.WriteLine(txt_Set_Table_Width_Right.Text);
+            try
+            {
+                using (StreamWriter sr1 = new StreamWriter(str_TempFile_Path, false, Encoding.UTF8))
+                {
+                    sr1.WriteLine(txt_Set_Title_Font_Size.Text);
+                    sr1.WriteLine(txt_Set_Button_Font_Size.Text);
+                    sr1.WriteLine(txt_Set_Table_Width_Left.Text);
+                    sr1.WriteLine(txt_Set_Table_Width_Right.Text);
 
-            sr1.WriteLine(txt_Set_01_Label.Text);
-            sr1.WriteLine(txt_Set_01_Font_Color.Text);
-            sr1.WriteLine(txt_Set_01_Color.Text);
+                    sr1.WriteLine(txt_Set_01_Label.Text);
+                    sr1.WriteLine(txt_Set_01_Font_Color.Text);
+                    sr1.WriteLine(txt_Set_01_Color.Text);
 
-            sr1.WriteLine(txt_Set_02_Label.Text);
-            sr1.WriteLine(txt_Set_02_Font_Color.Text);
-            sr1.WriteLine(txt_Set_02_Color.Text);
+                    sr1.WriteLine(txt_Set_02_Label.Text);
+                    sr1.WriteLine(txt_Set_02_Font_Color.Text);
+                    sr1.WriteLine(txt_Set_02_Color.Text);
 
-            sr1.WriteLine(txt_Set_03_Label.Text);
-            sr1.WriteLine(txt_Set_03_Font_Color.Text);
-            sr1.WriteLine(txt_Set_03_Color.Text);
+                    sr1.WriteLine(txt_Set_03_Label.Text);
+                    sr1.WriteLine(txt_Set_03_Font_Color.Text);
+                    sr1.WriteLine(txt_Set_03_Color.Text);
 
-            sr1.WriteLine(txt_Set_04_Label.Text);
-            sr1.WriteLine(txt_Set_04_Font_Color.Text);
-            sr1.WriteLine(txt_Set_04_Color.Text);
+                    sr1.WriteLine(txt_Set_04_Label.Text);
+                    sr1.WriteLine(txt_Set_04_Font_Color.Text);
+                    sr1.WriteLine(txt_Set_04_Color.Text);
 
-            sr1.WriteLine(txt_Set_05_Label.Text);
-            sr1.WriteLine(txt_Set_05_Font_Color.Text);
-            sr1.WriteLine(txt_Set_05_Color.Text);
-            sr1.Close();
+                    sr1.WriteLine(txt_Set_05_Label.Text);
+                    sr1.WriteLine(txt_Set_05_Font_Color.Text);
+                    sr1.WriteLine(txt_Set_05_Color.Text);
+                    sr1.Close();
+                }
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(
+                "　セッティングファイルの保存に失敗しました。\r\n\r\n" +
+                err.Message,
+                "ZenneLio Project");
+                return;
+            }
 
-            // Every save, including the automatic first-run save, shows this box and opens the
-            // folder.
+            // Every successful save, including the automatic first-run save, shows this box and
+            // opens the folder.
             MessageBox.Show(
             "　セッティングファイルの保存に成功しました。\r\n\r\n" +
             "　次回からこの設定内容がラベル等に反映されます。\r\n\r\n" +
