@@ -421,7 +421,8 @@ namespace Affiliate_Link
         /// <summary>
         /// In every rdb_NN_MM handler, setup preset MM is copied into button NN. It does not test
         /// Checked, so it also runs when this radio is being unchecked. Setting the color boxes
-        /// also raises their TextChanged handlers.
+        /// also raises their TextChanged handlers. A preset color that is no color leaves the
+        /// button's previous color.
         /// </summary>
         private void rdb_01_01_CheckedChanged(object sender, EventArgs e)
         {
@@ -430,7 +431,13 @@ namespace Affiliate_Link
             txt_01_Font_Color.Text = txt_Set_01_Font_Color.Text;
             txt_01_Color.Text = txt_Set_01_Color.Text;
 
-            button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+            try
+            {
+                button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button1.Text = rdb_01_01.Text;
             txt_01_Label.Text = rdb_01_01.Text;
@@ -444,7 +451,13 @@ namespace Affiliate_Link
             txt_02_Font_Color.Text = txt_Set_01_Font_Color.Text;
             txt_02_Color.Text = txt_Set_01_Color.Text;
 
-            button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+            try
+            {
+                button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button2.Text = rdb_02_01.Text;
             txt_02_Label.Text = rdb_02_01.Text;
@@ -457,7 +470,13 @@ namespace Affiliate_Link
             txt_03_Font_Color.Text = txt_Set_01_Font_Color.Text;
             txt_03_Color.Text = txt_Set_01_Color.Text;
 
-            button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+            try
+            {
+                button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button3.Text = rdb_03_01.Text;
             txt_03_Label.Text = rdb_03_01.Text;
@@ -470,7 +489,13 @@ namespace Affiliate_Link
             txt_04_Font_Color.Text = txt_Set_01_Font_Color.Text;
             txt_04_Color.Text = txt_Set_01_Color.Text;
 
-            button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+            try
+            {
+                button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button4.Text = rdb_04_01.Text;
             txt_04_Label.Text = rdb_04_01.Text;
@@ -482,7 +507,13 @@ namespace Affiliate_Link
             txt_01_Font_Color.Text = txt_Set_02_Font_Color.Text;
             txt_01_Color.Text = txt_Set_02_Color.Text;
 
-            button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+            try
+            {
+                button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button1.Text = rdb_01_02.Text;
             txt_01_Label.Text = rdb_01_02.Text;
@@ -496,7 +527,13 @@ namespace Affiliate_Link
             txt_02_Font_Color.Text = txt_Set_02_Font_Color.Text;
             txt_02_Color.Text = txt_Set_02_Color.Text;
 
-            button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+            try
+            {
+                button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button2.Text = rdb_02_02.Text;
             txt_02_Label.Text = rdb_02_02.Text;
@@ -509,7 +546,13 @@ namespace Affiliate_Link
             txt_03_Font_Color.Text = txt_Set_02_Font_Color.Text;
             txt_03_Color.Text = txt_Set_02_Color.Text;
 
-            button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+            try
+            {
+                button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button3.Text = rdb_03_02.Text;
             txt_03_Label.Text = rdb_03_02.Text;
@@ -522,7 +565,13 @@ namespace Affiliate_Link
             txt_04_Font_Color.Text = txt_Set_02_Font_Color.Text;
             txt_04_Color.Text = txt_Set_02_Color.Text;
 
-            button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+            try
+            {
+                button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button4.Text = rdb_04_02.Text;
             txt_04_Label.Text = rdb_04_02.Text;
@@ -534,7 +583,13 @@ namespace Affiliate_Link
             txt_01_Font_Color.Text = txt_Set_03_Font_Color.Text;
             txt_01_Color.Text = txt_Set_03_Color.Text;
 
-            button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+            try
+            {
+                button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button1.Text = rdb_01_03.Text;
             txt_01_Label.Text = rdb_01_03.Text;
@@ -548,7 +603,13 @@ namespace Affiliate_Link
             txt_02_Font_Color.Text = txt_Set_03_Font_Color.Text;
             txt_02_Color.Text = txt_Set_03_Color.Text;
 
-            button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+            try
+            {
+                button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button2.Text = rdb_02_03.Text;
             txt_02_Label.Text = rdb_02_03.Text;
@@ -561,7 +622,13 @@ namespace Affiliate_Link
             txt_03_Font_Color.Text = txt_Set_03_Font_Color.Text;
             txt_03_Color.Text = txt_Set_03_Color.Text;
 
-            button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+            try
+            {
+                button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button3.Text = rdb_03_03.Text;
             txt_03_Label.Text = rdb_03_03.Text;
@@ -574,7 +641,13 @@ namespace Affiliate_Link
             txt_04_Font_Color.Text = txt_Set_03_Font_Color.Text;
             txt_04_Color.Text = txt_Set_03_Color.Text;
 
-            button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+            try
+            {
+                button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button4.Text = rdb_04_03.Text;
             txt_04_Label.Text = rdb_04_03.Text;
@@ -586,7 +659,13 @@ namespace Affiliate_Link
             txt_01_Font_Color.Text = txt_Set_04_Font_Color.Text;
             txt_01_Color.Text = txt_Set_04_Color.Text;
 
-            button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+            try
+            {
+                button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button1.Text = rdb_01_04.Text;
             txt_01_Label.Text = rdb_01_04.Text;
@@ -600,7 +679,13 @@ namespace Affiliate_Link
             txt_02_Font_Color.Text = txt_Set_04_Font_Color.Text;
             txt_02_Color.Text = txt_Set_04_Color.Text;
 
-            button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+            try
+            {
+                button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button2.Text = rdb_02_04.Text;
             txt_02_Label.Text = rdb_02_04.Text;
@@ -613,7 +698,13 @@ namespace Affiliate_Link
             txt_03_Font_Color.Text = txt_Set_04_Font_Color.Text;
             txt_03_Color.Text = txt_Set_04_Color.Text;
 
-            button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+            try
+            {
+                button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button3.Text = rdb_03_04.Text;
             txt_03_Label.Text = rdb_03_04.Text;
@@ -626,7 +717,13 @@ namespace Affiliate_Link
             txt_04_Font_Color.Text = txt_Set_04_Font_Color.Text;
             txt_04_Color.Text = txt_Set_04_Color.Text;
 
-            button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+            try
+            {
+                button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button4.Text = rdb_04_04.Text;
             txt_04_Label.Text = rdb_04_04.Text;
@@ -638,7 +735,13 @@ namespace Affiliate_Link
             txt_01_Font_Color.Text = txt_Set_05_Font_Color.Text;
             txt_01_Color.Text = txt_Set_05_Color.Text;
 
-            button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+            try
+            {
+                button1.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_01_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button1.Text = rdb_01_05.Text;
             txt_01_Label.Text = rdb_01_05.Text;
@@ -652,7 +755,13 @@ namespace Affiliate_Link
             txt_02_Font_Color.Text = txt_Set_05_Font_Color.Text;
             txt_02_Color.Text = txt_Set_05_Color.Text;
 
-            button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+            try
+            {
+                button2.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_02_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button2.Text = rdb_02_05.Text;
             txt_02_Label.Text = rdb_02_05.Text;
@@ -665,7 +774,13 @@ namespace Affiliate_Link
             txt_03_Font_Color.Text = txt_Set_05_Font_Color.Text;
             txt_03_Color.Text = txt_Set_05_Color.Text;
 
-            button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+            try
+            {
+                button3.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_03_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button3.Text = rdb_03_05.Text;
             txt_03_Label.Text = rdb_03_05.Text;
@@ -678,7 +793,13 @@ namespace Affiliate_Link
             txt_04_Font_Color.Text = txt_Set_05_Font_Color.Text;
             txt_04_Color.Text = txt_Set_05_Color.Text;
 
-            button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+            try
+            {
+                button4.BackColor = System.Drawing.ColorTranslator.FromHtml(txt_04_Color.Text);
+            }
+            catch (Exception)
+            {
+            }
 
             button4.Text = rdb_04_05.Text;
             txt_04_Label.Text = rdb_04_05.Text;

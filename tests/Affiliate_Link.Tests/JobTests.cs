@@ -94,6 +94,10 @@ namespace Affiliate_Link.Tests
                 Assert.Equal("#e67db9", app["txt_03_Color"]);
                 Assert.Equal("unknown", app["button3"]);
                 Assert.Equal(ColorTranslator.FromHtml("#e67db9"), app.Get<Button>("button3").BackColor);
+                app["txt_Set_02_Color"] = "#bf000g";
+                app.Get<RadioButton>("rdb_03_02").Checked = true;
+                Assert.Equal("Rakuten", app["button3"]);
+                Assert.Equal(ColorTranslator.FromHtml("#e67db9"), app.Get<Button>("button3").BackColor);
             }
         }
 
