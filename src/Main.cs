@@ -389,11 +389,10 @@ namespace Affiliate_Link
             str_Get_URL = str_Get_URL.Replace("\"", "");// Valueの二重引用符削除
             str_Get_URL = str_Get_URL.Replace("<a href=", "");
 
-            int int_Replay = 0;
-            int_Replay = str_Get_URL.IndexOf("rel=");
+            int int_Rel_Index = str_Get_URL.IndexOf("rel=");
             // IndexOf gives -1 when "rel=" is missing. A match at 0 would leave no address, so
             // both count as failure.
-            if (int_Replay < 1)
+            if (int_Rel_Index < 1)
             {
                 MessageBox.Show(
                     "　本ソフトウェアが想定しているValue Commerceの仕様ではないようです。申し訳ありません。リンク抽出に失敗しました。",
@@ -401,7 +400,7 @@ namespace Affiliate_Link
             }
             else
             {
-                str_Get_URL = "https:" + str_Get_URL.Substring(0, int_Replay);
+                str_Get_URL = "https:" + str_Get_URL.Substring(0, int_Rel_Index);
                 // Opens the extracted address in the default browser before it is shown and
                 // copied.
                 Open_Target(str_Get_URL);
