@@ -1107,13 +1107,13 @@ namespace Affiliate_Link
 
         private void Save_Settings()
         {
-            string str_TempFile_Path = AppDomain.CurrentDomain.BaseDirectory + "\\Affiliate_Setting.txt";
+            string str_Setting_Path = AppDomain.CurrentDomain.BaseDirectory + "\\Affiliate_Setting.txt";
             // The write order is the file format: 19 lines, read back in the same order by
             // Load_Settings. Adding or moving a field means changing both methods. The file is
             // overwritten, not appended.
             try
             {
-                using (StreamWriter sr1 = new StreamWriter(str_TempFile_Path, false, Encoding.UTF8))
+                using (StreamWriter sr1 = new StreamWriter(str_Setting_Path, false, Encoding.UTF8))
                 {
                     sr1.WriteLine(txt_Set_Title_Font_Size.Text);
                     sr1.WriteLine(txt_Set_Button_Font_Size.Text);
@@ -1156,11 +1156,11 @@ namespace Affiliate_Link
             MessageBox.Show(
             "　セッティングファイルの保存に成功しました。\r\n\r\n" +
             "　次回からこの設定内容がラベル等に反映されます。\r\n\r\n" +
-            str_TempFile_Path,
+            str_Setting_Path,
             "ZenneLio Project");
 
             //フォルダ内表示
-            Open_Target(Path.GetDirectoryName(str_TempFile_Path));
+            Open_Target(Path.GetDirectoryName(str_Setting_Path));
         }
 
         private void btn_Setting_Click(object sender, EventArgs e)
