@@ -1268,7 +1268,7 @@ namespace Affiliate_Link
         private void HTML_Edit()
         {
             // ボタン設定数カウント
-            int int_HTM_Tag_Button_Exper_Count = 1;
+            int int_HTM_Tag_Row_Count = 1;
 
             // Only button 1 is required, because its URL is also the title link and the image
             // link.
@@ -1283,7 +1283,7 @@ namespace Affiliate_Link
                 // The count starts at 1 and gains one per filled URL, giving the title row plus
                 // one per button row, which is the rowspan the image cell needs. With URLs 1 and 3
                 // filled the count is 3.
-                int_HTM_Tag_Button_Exper_Count++;
+                int_HTM_Tag_Row_Count++;
 
                 if(string.IsNullOrEmpty(txt_02_URL.Text))
                 {
@@ -1291,7 +1291,7 @@ namespace Affiliate_Link
                 }
                 else
                 {
-                    int_HTM_Tag_Button_Exper_Count++;
+                    int_HTM_Tag_Row_Count++;
                 }
 
                 if (string.IsNullOrEmpty(txt_03_URL.Text))
@@ -1300,7 +1300,7 @@ namespace Affiliate_Link
                 }
                 else
                 {
-                    int_HTM_Tag_Button_Exper_Count++;
+                    int_HTM_Tag_Row_Count++;
                 }
 
                 if (string.IsNullOrEmpty(txt_04_URL.Text))
@@ -1309,7 +1309,7 @@ namespace Affiliate_Link
                 }
                 else
                 {
-                    int_HTM_Tag_Button_Exper_Count++;
+                    int_HTM_Tag_Row_Count++;
                 }
 
                 string str_Table_Width_Left = txt_Set_Table_Width_Left.Text;
@@ -1379,7 +1379,7 @@ namespace Affiliate_Link
                     {
                         // Only the two-column mode writes this cell. It spans the title row and
                         // every button row.
-                        sr1.WriteLine("<td rowspan=\"" + int_HTM_Tag_Button_Exper_Count.ToString() +
+                        sr1.WriteLine("<td rowspan=\"" + int_HTM_Tag_Row_Count.ToString() +
                             "\" width=\"" + txt_Set_Table_Width_Right.Text + "\" align=\"center\">");
                         if (string.IsNullOrEmpty(txt_Title_Image_URL.Text))
                         {
