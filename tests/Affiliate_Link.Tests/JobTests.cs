@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Affiliate_Link.Tests
 {
-    /// <summary>One test for each job in JOBS.md, in its order.</summary>
+    /// <summary>One test for each job that the program offers.</summary>
     public class JobTests
     {
         static readonly string[] SetupBoxes = {
