@@ -1139,7 +1139,6 @@ namespace Affiliate_Link
                     sr1.WriteLine(txt_Set_05_Label.Text);
                     sr1.WriteLine(txt_Set_05_Font_Color.Text);
                     sr1.WriteLine(txt_Set_05_Color.Text);
-                    sr1.Close();
                 }
             }
             catch (Exception err)
